@@ -1,0 +1,47 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using PDSA.WebForms.Controls;
+
+namespace TelreTo
+{
+    public class _default : System.Web.UI.Page
+    {
+        protected PDSAInclude PDSAInclude1;
+        protected PDSAInclude PDSAInclude2;
+        protected Button btnNext;
+
+        public _default()
+        {
+            this.Init += new EventHandler(Page_Init);
+            this.Load += new EventHandler(Page_Load);
+        }
+
+        private void InitializeComponent()
+        {
+            if (btnNext != null)
+            {
+                btnNext.Click += new EventHandler(btnNext_Click);
+            }
+        }
+        private void Page_Init(object sender, System.EventArgs e)
+        {
+            //
+            // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+            //
+            InitializeComponent();
+        }
+
+        private void Page_Load(object sender, System.EventArgs e)
+        {
+        }
+
+        private void btnNext_Click(object sender, System.EventArgs e)
+        {            
+            Response.Redirect("Page2.aspx");
+        }
+    }
+}
