@@ -13,6 +13,11 @@ namespace TelreTo
         {
             InitializeComponent();
         }
+
+        private void InitializeComponent()
+        {
+
+        }
         #region Application Event Handling 
 
         public void Application_Start(Object sender, EventArgs e) { }
