@@ -1,8 +1,9 @@
 #!/usr/bin/env bash
 # Starts the site as start.sh does, on ports of its own, and checks each of its jobs.
 cd "$(dirname "$0")/.."
-url=http://127.0.0.1:8181 pass=0 fail=0
-PORT=8181 FCGI_PORT=9191 setsid ./start.sh &
+port=8181 pass=0 fail=0
+url=http://127.0.0.1:$port
+PORT=$port FCGI_PORT=9191 setsid ./start.sh &
 site=$!
 for i in $(seq 300); do page=$(curl -sf $url/_default.aspx) && break; sleep 1; done
 
